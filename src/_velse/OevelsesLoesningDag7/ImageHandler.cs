@@ -14,7 +14,7 @@ namespace ØvelsesLøsningDag7 {
             Bitmap b = new Bitmap(200, 100); 
             Graphics g = Graphics.FromImage(b); 
             Font f = new Font(FontFamily.GenericSerif, 12);
-            g.FillRectangle(Brushes.Beige, new Rectangle(0, 0, 200, 100)); 
+            g.FillRectangle(Brushes.Beige, new Rectangle(0, 0, b.Width, b.Height)); 
 
             if(context.Request.Params["value"] == null) {
                 //hvis der ikke sendes en værdi tilbage, defaulter standarden til print noget med "no value"
